@@ -12,10 +12,7 @@ public class VideoShow : MonoBehaviour
 	{
 		UnityAdsHelper.Initialize ();
 
-		// Replaces any Inspector value, so a StoreManager must sit on this same object or Finished
-		// fails when adding coins.
-		Get_Script= GetComponent<StoreManager> ();
-		// Readiness is checked only once, so a button disabled here stays dark and unclickable.
+		Get_Script= Singleton<StoreManager>.Instance;
 		if (!UnityAdsHelper.IsReady () ) 
 		{
 			Video.color= Color.black;
@@ -28,6 +25,11 @@ public class VideoShow : MonoBehaviour
 
 	void Update()
 	{
+		if (UnityAdsHelper.IsReady ())
+		{
+			Video.color= Color.white;
+			Video.gameObject.collider.enabled=true;
+		}
 	}
 
 	void OnClick () 	
